@@ -15,18 +15,26 @@ namespace collections
         /// The indexer is write-only and typed to PageDescription.
         /// </summary>
         public PageDescription this[int index]        
-		{set{}}
+		{set{List[index] = value;}}
 
-        public void Add(PageDescription PageDescriptionObj){}
+        public void Add(PageDescription PageDescriptionObj){List.Add(PageDescriptionObj);}
 
-        public void Remove(PageDescription PageDescriptionObj){}
+        public void Remove(PageDescription PageDescriptionObj){List.Remove(PageDescriptionObj);}
 
-        public void AddRange(PageDescription[] PageDescriptionMenu){}
+        public void AddRange(PageDescription[] PageDescriptionMenu)
+        {
+            foreach (PageDescription PageDescriptionObj in PageDescriptionMenu)
+                List.Add(PageDescriptionObj);
+        }
 		
 		/// <summary>
 		/// CollectionBase calls this before each item is inserted through its List, so it sees
 		/// every insertion made that way.
 		/// </summary>
-		protected override void OnInsert(int index, Object value){}
+		protected override void OnInsert(int index, Object value)
+		{
+			if (!(value is PageDescription))
+				throw new ArgumentException("ControlsList holds only PageDescription objects.", "value");
+		}
 	}
 }

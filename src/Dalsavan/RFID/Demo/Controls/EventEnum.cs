@@ -1,0 +1,12 @@
+namespace Dalsavan.RFID.Demo.Controls
+{
+    /// <summary>
+    /// What was clicked on the Icon Collection control.
+    /// </summary>
+    public enum EventEnum
+    {
+        ArrowLeft,
+        ArrowRight,
+        Icon
+    }
+}
