@@ -9,33 +9,49 @@ namespace Dalsavan.RFID.Demo.Controls
 	/// </summary>	
 	public class IconButton :System.Windows.Forms.UserControl
     {
+        private PictureBox picture = new PictureBox();
+        private Color highlightColor;
+
         /// <summary>
 		/// Used to set the IconButton image.
 		/// </summary>	
         public System.Drawing.Image image
-        {set{}}
+        {set{picture.Image = value;}}
 
         /// <summary>
 		/// Used to set the IconButton highlight color used upon mouse events.
 		/// </summary>	
         public System.Drawing.Color HighlightColor
-        {   set{}}
+        {   set{highlightColor = value;}}
 
         /// <summary>
 		/// Event for IconButtonm click event.
 		/// </summary>	
         public event System.EventHandler Click
-        {add{}remove{}}
+        {add{picture.Click += value;}remove{picture.Click -= value;}}
 
         /// <summary>
 		/// This method initializes all the user control properties.
 		/// </summary>	
-        public void init() {}
+        public void init()
+        {
+            Color normalColor = Color.Empty;
+            picture.Dock = DockStyle.Fill;
+            picture.SizeMode = PictureBoxSizeMode.Zoom;
+            picture.MouseDown += delegate { normalColor = BackColor; BackColor = highlightColor; };
+            picture.MouseUp += delegate { BackColor = normalColor; };
+            Controls.Add(picture);
+        }
 
         /// <summary>
 		/// This method dispose the user control object.
 		/// </summary>	
-        protected override void Dispose(bool disposing){}
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                picture.Dispose();
+            base.Dispose(disposing);
+        }
 
 	}
 }
