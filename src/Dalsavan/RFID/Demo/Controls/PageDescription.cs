@@ -10,61 +10,67 @@ namespace Dalsavan.RFID.Demo.Controls
 	[Serializable]
     public class PageDescription
     {
+        internal Font featureDescriptionFont, featureNameFont;
+        internal string featureDescription, featureName;
+        internal Color featureNameBackColor, pageBackColor;
+        internal Image pageBackgroundImage, featureIcon;
+        internal int iconIndexInPage, iconPageNumber;
+
         /// <summary>
         /// This property sets the description text font.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public Font Feature_Descrption_Font
-        {set{}}
+        {set{featureDescriptionFont = value;}}
 
         /// <summary>
         /// This property sets the site description text.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string Feature_Descrption
-        {set{}}
+        {set{featureDescription = value;}}
 
         /// <summary>
 		/// This property sets the feature title text font.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)] 
 		public Font FeatureName_Font
-		{set{}}
+		{set{featureNameFont = value;}}
 
   		/// <summary>
 		/// This property sets the feature title text.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)] 
 		public string FeatureName
-		{set{}}
+		{set{featureName = value;}}
 
         /// <summary>
 		/// This property sets the feature title color.
 		/// </summary>		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)] 
 		public Color FeatureName_BackColor
-		{set{}}
+		{set{featureNameBackColor = value;}}
 
 		/// <summary>
 		/// This property sets the page background image.
 		/// </summary>		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)] 
 		public Image Page_Background_Image
-		{set{}}
+		{set{pageBackgroundImage = value;}}
 
 		/// <summary>
 		/// This property sets the page default background color.
 		/// </summary>		
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		public Color Page_BackColor
-		{set{}}
+		{set{pageBackColor = value;}}
 
 		/// <summary>
 		/// This property sets the icon image that is to be displayed in the icon collection.
 		/// </summary>		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)] 
 		public Image Feature_Icon
-		{set{}}
+		{set{featureIcon = value;}}
 
         /// <summary>
 		/// This property sets the index of the icon in the icon collection used with
@@ -73,7 +79,7 @@ namespace Dalsavan.RFID.Demo.Controls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible),
         EditorBrowsable(EditorBrowsableState.Never),Browsable(false)]
         public int Icon_IndexInPage
-        {set{}}
+        {set{iconIndexInPage = value;}}
 
         /// <summary>
 		/// This property sets the page number of the icon in the icon collection.
@@ -81,6 +87,6 @@ namespace Dalsavan.RFID.Demo.Controls
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never),
         DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public int Icon_PageNumber
-        {set{}}
+        {set{iconPageNumber = value;}}
 	}
 }
