@@ -63,6 +63,11 @@ public class IconCollectionControlTests
             Assert.Equal(images.Skip(3).Take(3), Shown());
             Assert.True(right.Visible);
             Assert.Equal(new[] { EventEnum.ArrowRight, EventEnum.ArrowRight, EventEnum.ArrowLeft }, clicks.Select(e => e.Event).ToArray());
+
+            PageDescription added = new PageDescription();
+            pages.Add(added);
+            strip.Refresh();
+            Assert.Equal(new[] { 2, 1 }, new[] { Number(added, "iconPageNumber"), Number(added, "iconIndexInPage") });
         }
     }
 
