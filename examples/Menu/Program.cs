@@ -20,7 +20,8 @@ class MenuForm : Form
         this.SuspendLayout();
         this.pageCollectionControl1.Dock = DockStyle.Fill;
         this.pageCollectionControl1.IconCollectionBckGrndColor = Color.SteelBlue;
-        this.pageCollectionControl1.IconOutline_DefaultColor = Color.SteelBlue;
+        this.pageCollectionControl1.IconOutline_DefaultColor = Color.Transparent;
+        this.pageCollectionControl1.IconCollectionBckGrndImg = Draw(Color.SteelBlue, g => g.FillRectangle(Brushes.LightBlue, 0, 0, 32, 64));
         this.pageCollectionControl1.IconOutline_HighlightColor = Color.Orange;
         this.pageCollectionControl1.IconCollectionArrowLeft = Draw(Color.White, g => g.FillPolygon(Brushes.Navy, new[] { new Point(44, 8), new Point(12, 32), new Point(44, 56) }));
         this.pageCollectionControl1.IconCollectionArrowRight = Draw(Color.White, g => g.FillPolygon(Brushes.Navy, new[] { new Point(20, 8), new Point(52, 32), new Point(20, 56) }));
