@@ -127,9 +127,10 @@ namespace Dalsavan.RFID.Demo.Controls
         /// </summary>
         private void iconCollection_ArrowOrIconClick(object sender, CustomEvent e)
         {
-            foreach (PageDescription page in menuPageCollection)
-                if (e.Event == EventEnum.Icon && page.iconPageNumber == e.Icon_PageNumber && page.iconIndexInPage == e.Icon_IndexInPage)
-                    pageDisplayer.copy(page);
+            if (e.Event == EventEnum.Icon)
+                foreach (PageDescription page in menuPageCollection)
+                    if (page.iconPageNumber == e.Icon_PageNumber && page.iconIndexInPage == e.Icon_IndexInPage)
+                        pageDisplayer.copy(page);
             OnArrowOrIconClick(e);
         }
 
