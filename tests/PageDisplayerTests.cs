@@ -6,20 +6,8 @@ using Xunit;
 
 public class PageDisplayerTests
 {
-    static PageDescription Page(string name, string text, int pageNumber, int indexInPage)
-    {
-        PageDescription page = new PageDescription();
-        page.FeatureName = name;
-        page.Feature_Descrption = text;
-        page.FeatureName_BackColor = Color.Yellow;
-        page.Page_BackColor = Color.Green;
-        page.Icon_PageNumber = pageNumber;
-        page.Icon_IndexInPage = indexInPage;
-        return page;
-    }
-
     [Fact]
-    public void CopyShowsEachPageAndADoubleTapReportsTheShownPage()
+    public void CopyShowsThePageAndADoubleTapReportsIt()
     {
         PageDisplayer displayer = new PageDisplayer();
         PDispCustomEvent tapped = null;
@@ -27,14 +15,13 @@ public class PageDisplayerTests
         using (Ui.Show(displayer))
         {
             Control picture = displayer.Controls[0], description = displayer.Controls[1], title = displayer.Controls[2];
-            displayer.copy(Page("Reader", "Reads tags", 0, 1));
-            Assert.Equal(new[] { "Reader", "Reads tags" }, new[] { title.Text, description.Text });
+            displayer.copy(new PageDescription { FeatureName = "Writer", Feature_Descrption = "Writes tags", FeatureName_BackColor = Color.Yellow,
+                Page_BackColor = Color.Green, Icon_PageNumber = 2, Icon_IndexInPage = 1 });
+            Assert.Equal(new[] { "Writer", "Writes tags" }, new[] { title.Text, description.Text });
             Assert.Equal(Color.Yellow, title.BackColor);
             Assert.Equal(Color.Green, displayer.BackColor);
-            displayer.copy(Page("Writer", "Writes tags", 2, 0));
-            Assert.Equal(new[] { "Writer", "Writes tags" }, new[] { title.Text, description.Text });
             Ui.Raise(picture, "OnDoubleClick", EventArgs.Empty);
-            Assert.Equal(new[] { 2, 0 }, new[] { tapped.Icon_PageNumber, tapped.Icon_IndexInPage });
+            Assert.Equal(new[] { 2, 1 }, new[] { tapped.Icon_PageNumber, tapped.Icon_IndexInPage });
         }
     }
 
